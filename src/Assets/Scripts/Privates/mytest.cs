@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class mytest : MonoBehaviour {
+	int count; Touch older1, older2;
 
 	// Use this for initialization
 	void Start () {
