@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class mytest : MonoBehaviour {
+public class mytest : MonoBehaviour {
 	int count; Touch older1, older2;
 
 	// Use this for initialization
