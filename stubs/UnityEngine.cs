@@ -12,7 +12,7 @@ public static class Input {
 	public static int touchCount => touches.Length;
 	public static Touch GetTouch (int i) => touches[i];
 }
-public record struct Touch (Vector2 position, Vector3 deltaPosition, TouchPhase phase);
+public record struct Touch (Vector2 position, Vector2 deltaPosition, TouchPhase phase);
 public enum TouchPhase { Began, Moved }
 public enum Space { World }
 public record struct Vector2 (float x, float y) {

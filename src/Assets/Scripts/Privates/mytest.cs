@@ -17,8 +17,7 @@ public class mytest : MonoBehaviour {
 		// 터치가 1개 인경우(드래그)
 		if(count == 1){
 			Touch t = Input.GetTouch(0);
-			Vector3 dv = t.deltaPosition;
-			transform.Rotate(Vector3.right * dv.x, Space.World);
+			transform.Rotate(Vector3.right * t.deltaPosition.x, Space.World);
 			return;
 		}
 		
